@@ -1,0 +1,11 @@
+namespace Open.Ralsavel
+{
+    public class RalsaVelToken
+    {
+        public string AccessToken
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Open.Ralsavel.Request
+{
+    public class GetAppOrderListRequest : RalsaVelRequest
+    {
+    }
+}

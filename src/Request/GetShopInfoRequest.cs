@@ -1,0 +1,6 @@
+namespace Open.Ralsavel.Request
+{
+    public class GetShopInfoRequest : ShopCategoryListRequest
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Open.Ralsavel.Response
+{
+    [Serializable]
+    public class SellerConsignDealItemResponse : RalsaVelResponse
+    {
+    }
+}
